@@ -1,5 +1,4 @@
 using UnityEngine;
-using Boo.Lang.Runtime;
 using System.Collections;
 
 [System.Serializable]
@@ -38,7 +37,7 @@ public class time : MonoBehaviour {
 			PlayerPrefs.SetInt("cond",3);
 			StartCoroutine("waite");
 		}
-		timetext.text = RuntimeServices.op_Addition((minutes).ToString(),":")+ seconds.ToString();
+		timetext.text = minutes + ":" + seconds;
 
 		if (1 == PlayerPrefs.GetInt("cond") || 2 == PlayerPrefs.GetInt("cond")){
 			//两种情况下，积分=总时间 - 剩余时间

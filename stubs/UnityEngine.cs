@@ -1,4 +1,4 @@
-// Plain stand-ins for the Unity engine and Boo's runtime, with only what src/time.cs calls.
+// Plain stand-ins for the Unity engine, with only what src/time.cs calls.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -34,9 +34,4 @@ namespace UnityEngine
 		public static void SetInt(string key, int value) => ints[key] = value;
 		public static int GetInt(string key) => ints.GetValueOrDefault(key);
 	}
-}
-
-namespace Boo.Lang.Runtime
-{
-	public static class RuntimeServices { public static string op_Addition(string a, string b) => a + b; }
 }
