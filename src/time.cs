@@ -25,10 +25,10 @@ public class time : MonoBehaviour {
 	
 	public void Update(){
 
-		float time = goalTime - Time.time;
-		minutes = (int)(time/60);
+		float timeLeft = goalTime - Time.time;
+		minutes = (int)(timeLeft/60);
 		// Casts truncate toward zero, so 125.7 seconds left shows as "2:5", with no zero padding.
-		seconds = (int)(time%60);
+		seconds = (int)(timeLeft%60);
 		// This holds on every frame while less than one second remains, so the coroutine is
 		// started again on each of those frames.
 		if (minutes==0&&seconds==0)
